@@ -615,6 +615,7 @@ namespace PickaStudent
                 // The current roster is emptied before the import, so imported names replace the
                 // class rather than being added to it.
                 roster.StudentList.RemoveRange(0, roster.Count()); //clear the current roster
+                selectedStudents = 0; // as on Load Class, the new class starts a fresh round
                 fileName = dlg.FileName;
 
                 ImportStudents(fileName);
