@@ -24,7 +24,8 @@ namespace PickaStudent
         public void PlayRandom()
         {
             Stream sound = null;
-            // Next(0) returns 0, so with an empty list this indexes past the end and throws.
+            // With no sound left to play there is nothing to do.
+            if (Count() == 0) return;
             int randomSound = randomizer.Next(Count());
             // Entries are resource streams or open file streams, both read through the Stream
             // cast.
@@ -44,8 +45,9 @@ namespace PickaStudent
             }
             catch
             {
-                // A failed play retries with a new random pick; if every sound fails, this
-                // recursion never ends.
+                // A sound that fails to play is dropped and a new random pick is tried, so the
+                // retries end once every sound has failed.
+                sounds.RemoveAt(randomSound);
                 PlayRandom();
             }            
         }
@@ -99,8 +101,15 @@ namespace PickaStudent
                 foreach (FileInfo finfo in quizDir.EnumerateFiles())
                 {
                     // Each file stays open for the life of the list so it can be rewound and
-                    // replayed.
-                    sounds.Add(finfo.OpenRead());
+                    // replayed. A file that cannot be opened is passed over.
+                    try
+                    {
+                        sounds.Add(finfo.OpenRead());
+                    }
+                    catch
+                    {
+                        Console.Write("Cannot open sound " + finfo.Name);
+                    }
                 }
             }
             // no sound directory was found
@@ -119,7 +128,14 @@ namespace PickaStudent
                 quizDir = new DirectoryInfo(directory + soundsType);
                 foreach (FileInfo finfo in quizDir.EnumerateFiles())
                 {
-                    sounds.Add(finfo.OpenRead());
+                    try
+                    {
+                        sounds.Add(finfo.OpenRead());
+                    }
+                    catch
+                    {
+                        Console.Write("Cannot open sound " + finfo.Name);
+                    }
                 }
             }
             catch

@@ -14,7 +14,7 @@ namespace PickaStudent
             // one end.
             Student otherguy = obj as Student;
             if (otherguy != null)
-                return this.lastName.CompareTo(otherguy.lastName);
+                return string.Compare(this.lastName, otherguy.lastName);
             else
                 throw new ArgumentException("Object is not a Student");
         }
@@ -45,17 +45,17 @@ namespace PickaStudent
             // split name into exactly 2 parts
             char[] seps = new char[0];
             string[] names = new string[2];
-            // An empty separator array splits on whitespace, so a name with three words keeps the
-            // first two and a one-word name leaves no second part, making names[1] throw.
-            names = fullname.Trim().Split(seps);
+            // An empty separator array splits on whitespace, and runs of it count as one, so a
+            // name with three words keeps the first two and a one-word name gets an empty last name.
+            names = fullname.Trim().Split(seps, StringSplitOptions.RemoveEmptyEntries);
 
             // skip a blank name
-            if (names[0] != "")
+            if (names.Length > 0)
             {
                 // For a blank name both name fields stay null, and Name then returns a single
                 // space.
                 this.firstName = names[0];
-                this.lastName = names[1];
+                this.lastName = names.Length > 1 ? names[1] : "";
             }
         }
 

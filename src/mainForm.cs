@@ -34,6 +34,7 @@ namespace PickaStudent
       int  NUM_SPLATS  = 0;
       bool reset       = false;
       int  timeLeft    = COUNTDOWN_TIME;
+      int  lastIconPosition = 0;   // slot of the last star or splat placed
 
       Roster roster = new Roster("Disney");
       Student selectedStudent;
@@ -152,6 +153,7 @@ namespace PickaStudent
             // Controls holds the buttons in the order the designer added them, awardButton30
             // first, so index MAX_ICONS - p maps slot p to the p-th button from the top left. With
             // 30 buttons, p = 1 gives Controls[29], which is awardButton1.
+            lastIconPosition = p;
             Button selectedButton = awardTableLayoutPanel.Controls[MAX_ICONS - p] as Button;
             selectedButton.Image = getRandomStar();
             selectedButton.Enabled = true;
@@ -214,6 +216,7 @@ namespace PickaStudent
             }
 
             p = Math.Min(p, MAX_ICONS);
+            lastIconPosition = p;
 
             Button selectedButton = awardTableLayoutPanel.Controls[MAX_ICONS - p] as Button;
 
@@ -234,10 +237,9 @@ namespace PickaStudent
            // nothing.
            if ( (nextButton.Enabled && (!movingOnButton.Enabled) && (!skipCheckBox.Checked) ))
            {
-             // The last icon placed is the one at the current total icon count, using the same
-             // Controls indexing as AddAStar.
-             int iconcount = getIconCount(selectedStudent, true) + getIconCount(selectedStudent, false);            
-             selectedButton = awardTableLayoutPanel.Controls[MAX_ICONS - iconcount] as Button;
+             // The last icon placed is the one at the slot AddAStar or AddASplat chose, using the
+             // same Controls indexing.
+             selectedButton = awardTableLayoutPanel.Controls[MAX_ICONS - lastIconPosition] as Button;
            }
 
            return selectedButton;
@@ -314,6 +316,7 @@ namespace PickaStudent
                 ResetTimer();
                 //record the skip
                 selectedStudent.Skipped();
+                dataChanged = true;
             }
 
             // -1 marks that no answer has been given yet, so awardButton_Click will not reverse
@@ -620,6 +623,13 @@ namespace PickaStudent
 
                 ImportStudents(fileName);
                 dataChanged = true;
+
+                // the student shown is not in the new class, so no answer may go to them
+                gotItButton.Enabled = false;
+                movingOnButton.Enabled = false;
+                nextButton.Enabled = true;
+                selectedLabel.Text = "Coming up...";
+                initAwardZone();
             }
 
             // If the dialog was cancelled there is nothing to name, so the class name prompt is
@@ -642,12 +652,12 @@ namespace PickaStudent
             string[] strStudent = new string[2];
             foreach (string str in strArray)
             {
-                strStudent = str.Trim().Split();
+                strStudent = str.Trim().Split((char[])null, StringSplitOptions.RemoveEmptyEntries);
                 // An empty entry, such as the one after a trailing comma, trims to "" and is
-                // skipped here.
-                if (strStudent[0] != "")
+                // skipped here. A one-word entry gets an empty last name.
+                if (strStudent.Length > 0)
                 {
-                    roster.AddStudent(new Student(strStudent[0], strStudent[1]));
+                    roster.AddStudent(new Student(strStudent[0], strStudent.Length > 1 ? strStudent[1] : ""));
                 }
             }
             MessageBox.Show(roster.Count() + " names read.");
@@ -751,6 +761,7 @@ namespace PickaStudent
             //show the report form
             reportForm report = new reportForm(roster);
             report.ShowDialog();
+            report.Dispose();
         }
 
         private void mainForm_Load(object sender, EventArgs e)
@@ -783,6 +794,7 @@ namespace PickaStudent
         {
             helpForm hf = new helpForm();
             hf.ShowDialog();
+            hf.Dispose();
         }
 
         public static Font ChangeFontSize(Font font, float fontSize)
@@ -834,6 +846,7 @@ namespace PickaStudent
             //show the manage form
             manageStudentForm myForm = new manageStudentForm(roster);
             myForm.ShowDialog();
+            myForm.Dispose();
         }
 
         private void awardButton_Click(object sender, EventArgs e)

@@ -170,7 +170,7 @@ namespace PickaStudent.Tests
         public void ImportStudents_ReplacesAndRenamesTheClass()
         {
             string list = Path.Combine(Path.GetTempPath(), "PickaStudent.import.txt");
-            File.WriteAllText(list, "Ann Lee, Bob Ray,\nCy Dee,");
+            File.WriteAllText(list, "Ann Lee, Bob Ray,\nCy Dee, Cher,");
             using (mainForm form = Ui.Start())
             {
                 Ui.Next(form);   // a round of the old class is under way
@@ -184,15 +184,17 @@ namespace PickaStudent.Tests
                 });
 
                 List<string> named = new List<string>();
-                for (int i = 0; i < 3; i++)
+                for (int i = 0; i < 4; i++)
                 {
                     named.Add(Ui.Next(form));
                     Ui.Press(form, "gotItButton");
                 }
-                Assert.Equal(new[] { "Ann Lee", "Bob Ray", "Cy Dee" }, named.OrderBy(n => n));
+                Assert.Equal(new[] { "Ann Lee", "Bob Ray", "Cher ", "Cy Dee" }, named.OrderBy(n => n));
 
                 Ui.Press(form, "saveButton");
-                Assert.True(File.Exists(Path.Combine(Ui.Home, "Period 3.xml")));
+                // a one-word name comes back from the saved class
+                Ui.Press(form, "loadButton", Ui.ChooseFile(Path.Combine(Ui.Home, "Period 3.xml")));
+                Assert.Contains("Cher  1/0/0", Ui.Report(form));
             }
             File.Delete(list);
         }
