@@ -726,7 +726,9 @@ namespace PickaStudent
             dataChanged = false;
 
             selectedLabel.Text = "Coming up...";
-               countdownLabel.Font = ChangeFontSize(countdownLabel.Font, 72);
+               Font oldFont = countdownLabel.Font;
+               countdownLabel.Font = ChangeFontSize(oldFont, 72);
+               if (countdownLabel.Font != oldFont) oldFont.Dispose();
             initAwardZone();
 
         }
@@ -819,7 +821,10 @@ namespace PickaStudent
         {
             timer1.Stop();
             timeLeft = COUNTDOWN_TIME;
-            countdownLabel.Font = ChangeFontSize(countdownLabel.Font, 72);
+            // the replaced font is released here, as the label no longer uses it
+            Font oldFont = countdownLabel.Font;
+            countdownLabel.Font = ChangeFontSize(oldFont, 72);
+            if (countdownLabel.Font != oldFont) oldFont.Dispose();
             countdownLabel.Text = ""; 
         }
 
@@ -836,7 +841,9 @@ namespace PickaStudent
                 timer1.Stop();                 
                 // "Go!" is drawn at half size, 72 to 36. ResetTimer and the load handler set the
                 // font back to 72.
-                countdownLabel.Font = ChangeFontSize(countdownLabel.Font, countdownLabel.Font.Size / 2);
+                Font oldFont = countdownLabel.Font;
+                countdownLabel.Font = ChangeFontSize(oldFont, oldFont.Size / 2);
+                if (countdownLabel.Font != oldFont) oldFont.Dispose();
                 countdownLabel.Text = "Go!";
             }
         }
