@@ -149,11 +149,11 @@ namespace PickaStudent
             // Position is capped at the last slot, so once the zone is full a new icon overwrites
             // the final button instead of indexing past the table.
             p = Math.Min(p, MAX_ICONS);
+            lastIconPosition = p;
 
             // Controls holds the buttons in the order the designer added them, awardButton30
             // first, so index MAX_ICONS - p maps slot p to the p-th button from the top left. With
             // 30 buttons, p = 1 gives Controls[29], which is awardButton1.
-            lastIconPosition = p;
             Button selectedButton = awardTableLayoutPanel.Controls[MAX_ICONS - p] as Button;
             selectedButton.Image = getRandomStar();
             selectedButton.Enabled = true;
