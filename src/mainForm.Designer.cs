@@ -835,7 +835,7 @@ namespace PickaStudent
             this.votingCheckBox.Text = "Voting";
             this.votingCheckBox.UseVisualStyleBackColor = true;
             this.votingCheckBox.Visible = false;
-            this.votingCheckBox.CheckedChanged += new System.EventHandler(this.vontingCheckBox_CheckedChanged);
+            this.votingCheckBox.CheckedChanged += new System.EventHandler(this.votingCheckBox_CheckedChanged);
             // 
             // skipCheckBox
             // 

@@ -877,7 +877,7 @@ namespace PickaStudent
             }
         }
 
-        private void vontingCheckBox_CheckedChanged(object sender, EventArgs e)
+        private void votingCheckBox_CheckedChanged(object sender, EventArgs e)
         {
             if (votingCheckBox.Checked)
             {
