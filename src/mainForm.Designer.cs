@@ -689,7 +689,7 @@ namespace PickaStudent
             this.loadButton.TabIndex = 0;
             this.loadButton.Text = "Load Class";
             this.loadButton.UseVisualStyleBackColor = true;
-            this.loadButton.Click += new System.EventHandler(this.loadButton_Click_1);
+            this.loadButton.Click += new System.EventHandler(this.loadButton_Click);
             // 
             // saveButton
             // 
@@ -735,7 +735,7 @@ namespace PickaStudent
             this.exitButton.TabIndex = 1;
             this.exitButton.Text = "Exit";
             this.exitButton.UseVisualStyleBackColor = true;
-            this.exitButton.Click += new System.EventHandler(this.exitButton_Click_1);
+            this.exitButton.Click += new System.EventHandler(this.exitButton_Click);
             // 
             // flowLayoutPanel2
             // 
@@ -850,7 +850,7 @@ namespace PickaStudent
             this.skipCheckBox.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.skipCheckBox.UseVisualStyleBackColor = true;
             this.skipCheckBox.Visible = false;
-            this.skipCheckBox.CheckStateChanged += new System.EventHandler(this.checkBox1_CheckedChanged);
+            this.skipCheckBox.CheckStateChanged += new System.EventHandler(this.skipCheckBox_CheckStateChanged);
             // 
             // tableLayoutPanel4
             // 

@@ -582,7 +582,7 @@ namespace PickaStudent
             
         }
         
-        private void exitButton_Click_1(object sender, EventArgs e)
+        private void exitButton_Click(object sender, EventArgs e)
         {
                         
             // The save prompt appears only after an answer, skip or import has changed data since
@@ -697,7 +697,7 @@ namespace PickaStudent
             dataChanged = false;  
         }
 
-        private void loadButton_Click_1(object sender, EventArgs e)
+        private void loadButton_Click(object sender, EventArgs e)
         {
 			
             string fileName = string.Empty;
@@ -740,7 +740,7 @@ namespace PickaStudent
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void checkBox1_CheckedChanged(object sender, EventArgs e)
+        private void skipCheckBox_CheckStateChanged(object sender, EventArgs e)
         {
             // A checked skip box leaves Next as the only way forward, and unchecking it restores
             // the answer buttons.
