@@ -400,16 +400,15 @@ namespace PickaStudent
         /// <param name="student"></param>
         private void drawStarZone(Student student)
         {
-            // Named remainder, but this is the number of completed cycles. Each completed cycle
-            // draws one "star" image, then the leftover answers draw "starr" images in the slots
-            // after them. With 23 correct that is slots 0 to 1, then 2 to 4.
-            int remainder = student.NumCorrect / iconRollover;
+            // Each completed cycle draws one "star" image, then the leftover answers draw "starr"
+            // images in the slots after them. With 23 correct that is slots 0 to 1, then 2 to 4.
+            int completedCycles = student.NumCorrect / iconRollover;
             // the top row fills right to left.  So maintain current count of stars already added before drawing lower row           
             int startIndex = 0;
             int endIndex = 0;
 
             startIndex = 0;
-            endIndex = remainder;            
+            endIndex = completedCycles;            
 
             for (int i = startIndex; i < Math.Min(endIndex, MAX_ICONS); i++)
             {
@@ -419,7 +418,7 @@ namespace PickaStudent
             }
 
             startIndex = endIndex;
-            endIndex = startIndex + (student.NumCorrect - (remainder * iconRollover));
+            endIndex = startIndex + (student.NumCorrect - (completedCycles * iconRollover));
 
             for (int i = startIndex; i < Math.Min(endIndex, MAX_ICONS); i++)
             {
@@ -436,14 +435,14 @@ namespace PickaStudent
         /// <param name="student"></param>
         private void drawSplatZone(Student student)
         {
-            int remainder = student.NumWrong / iconRollover;
+            int completedCycles = student.NumWrong / iconRollover;
                         
             // Splats start right after the last star slot, so stars must be counted with the same
             // rule drawStarZone uses or the two runs overlap.
             int startIndex = getIconCount(student, true); ;
             int endIndex = 0;
             
-            endIndex = startIndex + remainder;
+            endIndex = startIndex + completedCycles;
 
             for (int i = startIndex; i < Math.Min(endIndex, MAX_ICONS); i++)
             {
@@ -453,7 +452,7 @@ namespace PickaStudent
             }
 
             startIndex = endIndex;
-            endIndex = startIndex + (student.NumWrong - (remainder * iconRollover));
+            endIndex = startIndex + (student.NumWrong - (completedCycles * iconRollover));
 
             for (int i = startIndex; i < Math.Min(endIndex, MAX_ICONS); i++)
             {
