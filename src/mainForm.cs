@@ -73,7 +73,7 @@ namespace PickaStudent
             string s = Properties.Resources.StudentList;
 
             string[] strArray = s.Split(',');
-            string[] strStudent = new string[2];
+            string[] strStudent;
 
             foreach (string str in strArray)
             {
@@ -439,7 +439,7 @@ namespace PickaStudent
                         
             // Splats start right after the last star slot, so stars must be counted with the same
             // rule drawStarZone uses or the two runs overlap.
-            int startIndex = getIconCount(student, true); ;
+            int startIndex = getIconCount(student, true);
             int endIndex = 0;
             
             endIndex = startIndex + completedCycles;
@@ -645,10 +645,10 @@ namespace PickaStudent
         public void ImportStudents(string filename)
         {
             // Read the whole file at once.
-            string s = System.IO.File.ReadAllText(filename);;
+            string s = System.IO.File.ReadAllText(filename);
 
             string[] strArray = s.Split(',');
-            string[] strStudent = new string[2];
+            string[] strStudent;
             foreach (string str in strArray)
             {
                 strStudent = str.Trim().Split((char[])null, StringSplitOptions.RemoveEmptyEntries);
