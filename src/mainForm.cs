@@ -225,9 +225,9 @@ namespace PickaStudent
         }
 
         /// <summary>
-        /// Returns a reference to the button at the MAX_ICONS position
+        /// Returns a reference to the button of the last icon placed
         /// </summary>
-        /// <returns>Button where the next icon will go</returns>
+        /// <returns>Button whose award a click reverses, or null</returns>
         public Button getActiveAwardIcon()
         {
            Button selectedButton = null;
@@ -321,7 +321,7 @@ namespace PickaStudent
 
             // -1 marks that no answer has been given yet, so awardButton_Click will not reverse
             // anything for the new student.
-            lastAnswer = -1; // set lastAnswer to null
+            lastAnswer = -1;
             
             //select next random student
             selectedStudent = ChooseNext();
