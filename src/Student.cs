@@ -44,10 +44,9 @@ namespace PickaStudent
         {
             // split name into exactly 2 parts
             char[] seps = new char[0];
-            string[] names;
             // An empty separator array splits on whitespace, and runs of it count as one, so a
             // name with three words keeps the first two and a one-word name gets an empty last name.
-            names = fullname.Trim().Split(seps, StringSplitOptions.RemoveEmptyEntries);
+            string[] names = fullname.Trim().Split(seps, StringSplitOptions.RemoveEmptyEntries);
 
             // skip a blank name
             if (names.Length > 0)

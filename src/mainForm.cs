@@ -73,13 +73,12 @@ namespace PickaStudent
             string s = Properties.Resources.StudentList;
 
             string[] strArray = s.Split(',');
-            string[] strStudent;
 
             foreach (string str in strArray)
             {
                 // Split() with no arguments splits on whitespace, so each comma-separated entry
                 // must be at least "first last". Only the first two words are used.
-                strStudent = str.Trim().Split();
+                string[] strStudent = str.Trim().Split();
                 roster.AddStudent(new Student(strStudent[0], strStudent[1]));
             }
 
@@ -648,10 +647,9 @@ namespace PickaStudent
             string s = System.IO.File.ReadAllText(filename);
 
             string[] strArray = s.Split(',');
-            string[] strStudent;
             foreach (string str in strArray)
             {
-                strStudent = str.Trim().Split((char[])null, StringSplitOptions.RemoveEmptyEntries);
+                string[] strStudent = str.Trim().Split((char[])null, StringSplitOptions.RemoveEmptyEntries);
                 // An empty entry, such as the one after a trailing comma, trims to "" and is
                 // skipped here. A one-word entry gets an empty last name.
                 if (strStudent.Length > 0)
